@@ -30,6 +30,7 @@ namespace FenleZo {
             if (e.Error != null && File.Exists(DlFic)) {   //Pas de serveur, 404... : enlever le fichier partiel
                 File.Delete(DlFic);
             }
+            ((WebClient)sender).Dispose();
             Close();
         }
     }

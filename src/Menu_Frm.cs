@@ -48,6 +48,7 @@ namespace FenleZo {
 
             Titre_Lb.Text = Program.Titre_Jeu;
             while (Grille_Pnl.Controls.Count > 0) {            //Remplacer la grille du jeu précédent
+                (Grille_Pnl.Controls[0] as PictureBox)?.Image?.Dispose();     //Libérer le fichier image
                 Grille_Pnl.Controls[0].Dispose();
             }
             string[] noms = Program.Noms[Program.Choix_Type_Jeu].Split(' ');

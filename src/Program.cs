@@ -83,6 +83,7 @@ namespace FenleZo {
             Download_Frm.DlVer = "";
             Download_Frm dlfrm = new Download_Frm();
             dlfrm.ShowDialog();
+            dlfrm.Dispose();
 
             if (File.Exists(SrcFile)) {
                 s = File.ReadAllText(SrcFile);
@@ -114,6 +115,7 @@ namespace FenleZo {
                                 Download_Frm.DlUri = Download_Frm.DlUri = "http://" + Resources.MonUrl + Resources.DirUrl + WebNom;
                                 Download_Frm.DlVer = WebVer;
                                 dlfrm.ShowDialog();
+                                dlfrm.Dispose();
                             }
                             if (File.Exists(SrcFile)) {                     //Download complet verifie avec Existence.
                                 System.Diagnostics.Process.Start(SrcFile);  //Demarrer le setup
@@ -129,7 +131,7 @@ namespace FenleZo {
 
 
         private static string ListeDir(string NomDir, string FicExt) {
-            string Lis = null;
+            string Lis = "";
           
             NomDir = F_NomFic(NomDir);
             string[] fileArray = Directory.GetFiles(NomDir, FicExt);
@@ -184,6 +186,7 @@ namespace FenleZo {
                     }
                 }
             }
+            pingSender.Dispose();
             #endregion
 
             #region Fichiers image jpg en liste de noms

@@ -71,6 +71,7 @@ namespace FenleZo {
         public void ListeDir_Donne_Les_Noms_Sans_Dossier_Ni_Extension() {
             string dossier = Creer_Dossier(Dossier_Temp(), @"Jeu\", "chat.jpg", "lit.jpg", "notice.txt");
             Assert.Equal("chat lit", string.Join(" ", ListeDir(dossier).Split(' ').OrderBy(n => n)));
+            Assert.Equal("", ListeDir(Creer_Dossier(Dossier_Temp(), @"Vide\", "notice.txt")));     //Aucune image : pas de bouton
         }
     }
 }

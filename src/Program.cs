@@ -71,7 +71,6 @@ namespace FenleZo {
             string[] words = null;
             string s = null;
             string SrcFile = null;
-            string DstFile = null;
 
             SrcFile = FilePath + "version_" + Resources.Langue + ".txt";
             Download_Frm.DlFic = SrcFile;

@@ -102,16 +102,16 @@ namespace FenleZo {
                     if (AppVer != WebVer) {
                         SrcFile = FilePath + F_NomFic(WebNom);
                         if (MessageBox.Show(Resources.DLlibnouv + " " +
-                                            WebVer.ToString() + " " +
+                                            WebVer + " " +
                                             WebDte + " " +
                                             Resources.DLlibquest,
-                                            Resources.DLlibactu + " " + WebVer.ToString(),
+                                            Resources.DLlibactu + " " + WebVer,
                                             MessageBoxButtons.YesNo) == DialogResult.Yes) {
                             if (!File.Exists(SrcFile)) {                    //Existence sur repertoire du programme
 
                                 dlfrm = new Download_Frm();
                                 Download_Frm.DlFic = SrcFile;
-                                Download_Frm.DlUri = Download_Frm.DlUri = "http://" + Resources.MonUrl + Resources.DirUrl + WebNom;
+                                Download_Frm.DlUri = "http://" + Resources.MonUrl + Resources.DirUrl + WebNom;
                                 Download_Frm.DlVer = WebVer;
                                 dlfrm.ShowDialog();
                                 dlfrm.Dispose();

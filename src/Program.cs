@@ -203,7 +203,7 @@ namespace FenleZo {
                 Noms[Type_Autres] = ListeDir(FilePath + Resources.Autres_Dir + Resources.Lettre_Dir,"*" + Resources.Img_Ext);
             }
             #endregion
-            Type_Son = 1;
+            Type_Son = Son_Epele;
             Application.Run(new Menu_Frm());
 
         }
